@@ -40,7 +40,7 @@ namespace SerialNoAssign.Tests
 
         [Theory]
         [MemberData(nameof(RowTypes))]
-        public void Row_round_trips_through_its_own_Serialize_and_Deserialize(Type rowType)
+        public void Row_round_trips_through_its_own_Serialize_and_Deserialize_null_strings_included(Type rowType)
         {
             IceRow row = (IceRow)Activator.CreateInstance(rowType);
             List<PropertyInfo> columns = Columns(rowType).ToList();
@@ -48,6 +48,7 @@ namespace SerialNoAssign.Tests
             {
                 columns[i].SetValue(row, Value(columns[i], i + 1));
             }
+            columns.First(c => c.PropertyType == typeof(string)).SetValue(row, null);
             row.SpecifiedProperties = Enumerable.Range(0, row.SpecifiedProperties.Length).Select(i => (byte)(0xA5 ^ i)).ToArray();
             MemoryStream stream = new MemoryStream();
             row.Serialize(stream);

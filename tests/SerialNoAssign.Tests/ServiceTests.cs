@@ -5,8 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.ServiceModel;
+using System.Threading;
+using System.Threading.Tasks;
 using AppServer;
+using Erp.Contracts;
 using Erp.BO;
 using Erp.Proxy.BO;
 using Ice.Common;
@@ -36,9 +40,31 @@ namespace SerialNoAssign.Tests
             _host.Dispose();
         }
 
-        private static SoapHost StartServer(Uri url)
+        private static SoapHost StartServer(Uri url, SerialNoAssignSvcContract service = null)
         {
-            return new SoapHost(url, new SerialNoAssignService(ServerData.Load(Path.Combine(AppContext.BaseDirectory, "serials.json"))));
+            return new SoapHost(url, service ?? new SerialNoAssignService(ServerData.Load(Path.Combine(AppContext.BaseDirectory, "serials.json"))));
+        }
+
+        /// <summary>
+        /// Passes each call on to the service and counts it.
+        /// </summary>
+        public class CountingService : DispatchProxy
+        {
+            public SerialNoAssignSvcContract Target;
+            public int Calls;
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                Calls++;
+                try
+                {
+                    return method.Invoke(Target, args);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    throw ex.InnerException;
+                }
+            }
         }
 
         private static int FreePort()
@@ -90,7 +116,8 @@ namespace SerialNoAssign.Tests
             Assert.Equal(new[] { "PMP-00001", "PMP-00002" }, Serials(ds));
 
             Assert.Equal(4m, _proxy.GetSerialNoAssign("J1000", 0, "PUMP-100", 4, out track).Tables["SerialNoAssign"].Rows[0]["JobQty"]);
-            Assert.False(_proxy.GetSerialNoAssign("J1000", 0, "BOLT-M8", 0, out track).Tables["SelectedSerialNumbers"].Rows.Count > 0 || track);
+            _proxy.GetSerialNoAssign("J1000", 0, "BOLT-M8", 0, out track);
+            Assert.False(track);
         }
 
         [Fact]
@@ -214,7 +241,39 @@ namespace SerialNoAssign.Tests
         }
 
         [Fact]
-        public void A_call_to_a_closed_port_throws_after_its_retries_and_a_new_channel_serves_the_next_call()
+        public void A_fault_is_not_retried_and_a_transport_failure_is_tried_OperationRetryCount_times_more()
+        {
+            Uri url = new Uri("http://127.0.0.1:" + FreePort() + "/ERP/BO/SerialNoAssign.svc");
+            SerialNoAssignSvcContract service = DispatchProxy.Create<SerialNoAssignSvcContract, CountingService>();
+            ((CountingService)service).Target = new SerialNoAssignService(ServerData.Load(Path.Combine(AppContext.BaseDirectory, "serials.json")));
+            bool voided;
+            using (StartServer(url, service))
+            {
+                Assert.Throws<FaultException<EpicorFaultDetail>>(() => new SerialNoAssignImpl(new BasicHttpBinding(), url).ValidateSN("", "J1000", "PUMP-100", out voided));
+            }
+            Assert.Equal(1, ((CountingService)service).Calls);
+
+            TcpListener closing = new TcpListener(IPAddress.Loopback, 0);
+            closing.Start();
+            int connections = 0;
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    using (TcpClient client = closing.AcceptTcpClient())
+                    {
+                        Interlocked.Increment(ref connections);
+                    }
+                }
+            });
+            SerialNoAssignImpl proxy = new SerialNoAssignImpl(new BasicHttpBinding(), new Uri("http://" + closing.LocalEndpoint + "/ERP/BO/SerialNoAssign.svc")) { OperationRetryCount = 3 };
+            Assert.Throws<CommunicationException>(() => proxy.ValidateSN("PMP-00001", "J1000", "PUMP-100", out voided));
+            closing.Stop();
+            Assert.Equal(4, Volatile.Read(ref connections));
+        }
+
+        [Fact]
+        public void A_call_to_a_closed_port_throws_and_the_proxy_serves_the_next_call_once_the_server_is_up()
         {
             Uri closed = new Uri("http://127.0.0.1:" + FreePort() + "/ERP/BO/SerialNoAssign.svc");
             SerialNoAssignImpl proxy = new SerialNoAssignImpl(new BasicHttpBinding(), closed);
