@@ -70,8 +70,15 @@ namespace Example
             {
                 Console.WriteLine("Server error: " + ex.Message);
             }
+            catch (CommunicationException ex)
+            {
+                Console.WriteLine("The server at " + args[0] + " cannot be reached: " + ex.Message);
+                return 1;
+            }
             return 0;
         }
+
+        private static readonly string[] Columns = { "JobNumber", "AssemblySeq", "PartNum", "PartDescription", "JobQty", "SerialNoQty", "SerialNumber", "Voided", "SNPrefix", "NumberOfDigits", "SNLastUsedSeq", "quantity", "plant", "enableCreate", "RowMod" };
 
         private static void Print(DataSet ds)
         {
@@ -79,8 +86,7 @@ namespace Example
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    string[] columns = { "JobNumber", "AssemblySeq", "PartNum", "PartDescription", "JobQty", "SerialNoQty", "SerialNumber", "Voided", "SNPrefix", "NumberOfDigits", "SNLastUsedSeq", "quantity", "plant", "enableCreate", "RowMod" };
-                    Console.WriteLine("  {0}: {1}", table.TableName, string.Join(", ", columns.Where(table.Columns.Contains).Select(c => c + "=" + row[c])));
+                    Console.WriteLine("  {0}: {1}", table.TableName, string.Join(", ", Columns.Where(table.Columns.Contains).Select(c => c + "=" + row[c])));
                 }
             }
         }
