@@ -79,7 +79,7 @@ namespace AppServer
             int assigned = ds.SelectedSerialNumbers.Count(r => r.RowMod != "D");
             if (assigned + NumToAdd > jobQty)
             {
-                throw Error(string.Format("{0} serial numbers are more than the quantity {1}.", assigned + NumToAdd, jobQty));
+                throw TooMany(assigned + NumToAdd, jobQty);
             }
             long max = (long)Math.Pow(10, format.NumberOfDigits) - 1;
             for (int i = 0; i < NumToAdd && next <= max; i++, next++)
@@ -131,7 +131,7 @@ namespace AppServer
             int count = OnJob(part, job).Count() - deleted.Count + added.Count;
             if (count > assignment.JobQty)
             {
-                throw Error(string.Format("{0} serial numbers are more than the quantity {1}.", count, assignment.JobQty));
+                throw TooMany(count, assignment.JobQty);
             }
             _data.Serials.RemoveAll(deleted.Contains);
             foreach (SelectedSerialNumbersRow row in added)
@@ -260,6 +260,11 @@ namespace AppServer
         private static Exception NotOnJob(string serial, JobAssembly job)
         {
             return Error(string.Format("Serial number {0} is not on job {1} assembly {2}.", serial, job.JobNum, job.AssemblySeq));
+        }
+
+        private static Exception TooMany(decimal count, decimal quantity)
+        {
+            return Error(string.Format("{0} serial numbers are more than the quantity {1}.", count, quantity));
         }
 
         private static Exception Error(string message)

@@ -25,7 +25,7 @@ namespace SerialNoAssign.Tests
     /// </summary>
     public class ServiceTests : IDisposable
     {
-        private readonly Uri _url = new Uri("http://127.0.0.1:" + FreePort() + "/ERP/BO/SerialNoAssign.svc");
+        private readonly Uri _url = FreeUrl();
         private readonly SoapHost _host;
         private readonly SerialNoAssignImpl _proxy;
 
@@ -42,7 +42,12 @@ namespace SerialNoAssign.Tests
 
         private static SoapHost StartServer(Uri url, SerialNoAssignSvcContract service = null)
         {
-            return new SoapHost(url, service ?? new SerialNoAssignService(ServerData.Load(Path.Combine(AppContext.BaseDirectory, "serials.json"))));
+            return new SoapHost(url, service ?? NewService());
+        }
+
+        private static SerialNoAssignService NewService()
+        {
+            return new SerialNoAssignService(ServerData.Load(Path.Combine(AppContext.BaseDirectory, "serials.json")));
         }
 
         /// <summary>
@@ -67,13 +72,13 @@ namespace SerialNoAssign.Tests
             }
         }
 
-        private static int FreePort()
+        private static Uri FreeUrl()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            return port;
+            return new Uri("http://127.0.0.1:" + port + "/ERP/BO/SerialNoAssign.svc");
         }
 
         private static string[] Serials(DataSet ds)
@@ -243,9 +248,9 @@ namespace SerialNoAssign.Tests
         [Fact]
         public void A_fault_is_not_retried_and_a_transport_failure_is_tried_OperationRetryCount_times_more()
         {
-            Uri url = new Uri("http://127.0.0.1:" + FreePort() + "/ERP/BO/SerialNoAssign.svc");
+            Uri url = FreeUrl();
             SerialNoAssignSvcContract service = DispatchProxy.Create<SerialNoAssignSvcContract, CountingService>();
-            ((CountingService)service).Target = new SerialNoAssignService(ServerData.Load(Path.Combine(AppContext.BaseDirectory, "serials.json")));
+            ((CountingService)service).Target = NewService();
             bool voided;
             using (StartServer(url, service))
             {
@@ -275,7 +280,7 @@ namespace SerialNoAssign.Tests
         [Fact]
         public void A_call_to_a_closed_port_throws_and_the_proxy_serves_the_next_call_once_the_server_is_up()
         {
-            Uri closed = new Uri("http://127.0.0.1:" + FreePort() + "/ERP/BO/SerialNoAssign.svc");
+            Uri closed = FreeUrl();
             SerialNoAssignImpl proxy = new SerialNoAssignImpl(new BasicHttpBinding(), closed);
             bool track;
 
