@@ -50,24 +50,31 @@ namespace AppServer
                 {
                     return;
                 }
-                using (context.Response)
+                try
                 {
-                    Message reply;
-                    try
+                    using (context.Response)
                     {
-                        reply = Call(context.Request);
+                        Message reply;
+                        try
+                        {
+                            reply = Call(context.Request);
+                        }
+                        catch (Exception ex)
+                        {
+                            Exception error = ex is TargetInvocationException ? ex.InnerException : ex;
+                            reply = Message.CreateMessage(MessageVersion.Soap11, new FaultCode("Server", "http://schemas.xmlsoap.org/soap/envelope/"), error.Message, new EpicorFaultDetail(), null);
+                            context.Response.StatusCode = 500;
+                        }
+                        context.Response.ContentType = "text/xml; charset=utf-8";
+                        using (XmlWriter writer = XmlWriter.Create(context.Response.OutputStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
+                        {
+                            reply.WriteMessage(writer);
+                        }
                     }
-                    catch (Exception ex)
-                    {
-                        Exception error = ex is TargetInvocationException ? ex.InnerException : ex;
-                        reply = Message.CreateMessage(MessageVersion.Soap11, new FaultCode("Server", "http://schemas.xmlsoap.org/soap/envelope/"), error.Message, new EpicorFaultDetail(), null);
-                        context.Response.StatusCode = 500;
-                    }
-                    context.Response.ContentType = "text/xml; charset=utf-8";
-                    using (XmlWriter writer = XmlWriter.Create(context.Response.OutputStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
-                    {
-                        reply.WriteMessage(writer);
-                    }
+                }
+                catch (HttpListenerException)
+                {
+                    // The caller went away before its answer: go on to the next request.
                 }
             }
         }

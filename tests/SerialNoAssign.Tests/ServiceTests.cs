@@ -293,6 +293,22 @@ namespace SerialNoAssign.Tests
         }
 
         [Fact]
+        public void A_caller_that_goes_away_before_its_answer_leaves_the_server_serving()
+        {
+            using (TcpClient gone = new TcpClient())
+            {
+                gone.Connect(_url.Host, _url.Port);
+                gone.GetStream().Write(System.Text.Encoding.ASCII.GetBytes("POST " + _url.AbsolutePath + " HTTP/1.1\r\nHost: " + _url.Authority + "\r\nSOAPAction: \"ValidateSN\"\r\nContent-Length: 0\r\n\r\n"));
+                gone.LingerState = new LingerOption(true, 0);
+            }
+            Thread.Sleep(200);
+            SerialNoAssignImpl proxy = new SerialNoAssignImpl(new BasicHttpBinding { SendTimeout = TimeSpan.FromSeconds(5) }, _url) { OperationRetryCount = 0 };
+            bool voided;
+
+            proxy.ValidateSN("PMP-00001", "J1000", "PUMP-100", out voided);
+        }
+
+        [Fact]
         public void With_DataTracer_on_each_calls_parameters_and_results_are_traced()
         {
             StringWriter output = new StringWriter();
