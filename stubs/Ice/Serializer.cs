@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: Ice.Utility.Serializer, the binary format of a row on a stream, and Ice.Utility.Format.
+// Stand-in for the maker's framework: Ice.Utility.Serializer, the binary format of a row on a stream.
 using System.IO;
 using System.Text;
 
@@ -125,12 +125,5 @@ namespace Ice.Utility
             }
             return bytes;
         }
-    }
-
-    /// <summary>
-    /// Formatting helpers; the library names this class only through a using alias.
-    /// </summary>
-    public static class Format
-    {
     }
 }

@@ -12,7 +12,6 @@ namespace Erp.Tablesets
     using Ice.Tables;
     using Ice;
     using Ice.Lib;
-    using EpicorFormat = Ice.Utility.Format;
     
     /// <summary>
     /// <p>Purpose: User Defined Row</p>

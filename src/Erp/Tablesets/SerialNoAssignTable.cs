@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Ice.Tables;
 using Ice;
 using Ice.Lib;
-using EpicorFormat = Ice.Utility.Format;
 using Epicor.ServiceModel.Channels;
     
 namespace Erp.Tablesets
