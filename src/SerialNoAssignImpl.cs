@@ -185,7 +185,7 @@ namespace Erp.Proxy.BO
 			HandleContractInitCall(true);
 			if (DataTracer.TraceVerbose)
 			{
-				AddTraceParam("ds", "Erp.BO.SerialNoAssignDataSet", "ref", (((int)DataTracer.TraceDataSetsSwitch.Level >= 3)? ds.Copy(): ds.Clone()));
+				AddTraceParam("ds", "Erp.BO.SerialNoAssignDataSet", "ref", ((DataTracer.TraceDataSetsSwitch.Level >= TraceLevel.Info)? ds.Copy(): ds.Clone()));
 				AddTraceParam("creationType", "System.String", "", creationType);
 				AddTraceParam("jobNum", "System.String", "", jobNum);
 				AddTraceParam("assemblySeq", "System.Int32", "", assemblySeq);
@@ -256,7 +256,7 @@ namespace Erp.Proxy.BO
 			HandleContractInitCall(true);
 			if (DataTracer.TraceVerbose)
 			{
-				AddTraceParam("ds", "Erp.BO.SerialNoAssignDataSet", "ref", (((int)DataTracer.TraceDataSetsSwitch.Level >= 3)? ds.Copy(): ds.Clone()));
+				AddTraceParam("ds", "Erp.BO.SerialNoAssignDataSet", "ref", ((DataTracer.TraceDataSetsSwitch.Level >= TraceLevel.Info)? ds.Copy(): ds.Clone()));
 				AddTraceParam("ipDoOprCmpVldtn", "System.Boolean", "", ipDoOprCmpVldtn);
 				oprCmpWarning = string.Empty;
 				AddTraceParam("oprCmpWarning", "System.String", "out", oprCmpWarning);

@@ -13,7 +13,7 @@ namespace Ice.Diagnostics
         public static bool ReturnDataVerbose { get; set; }
 
         /// <summary>
-        /// From Info (3) up, DataSet parameters are traced with their rows; below, with their schema only.
+        /// From TraceLevel.Info up, DataSet parameters are traced with their rows; below, with their schema only.
         /// </summary>
         public static TraceSwitch TraceDataSetsSwitch { get; set; } = new TraceSwitch("TraceDataSets", "Traces DataSet parameters with their rows");
     }
