@@ -161,7 +161,7 @@ namespace Erp.Tablesets
                 this._Company = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(0, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.Company, true);
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace Erp.Tablesets
             this._Company = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(0, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.Company, false);
             }
         }
         
@@ -188,7 +188,7 @@ namespace Erp.Tablesets
                 this._Plant = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(1, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.Plant, true);
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace Erp.Tablesets
             this._Plant = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(1, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.Plant, false);
             }
         }
         
@@ -215,7 +215,7 @@ namespace Erp.Tablesets
                 this._PartNum = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(2, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartNum, true);
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace Erp.Tablesets
             this._PartNum = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(2, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartNum, false);
             }
         }
         
@@ -242,7 +242,7 @@ namespace Erp.Tablesets
                 this._NumberOfDigits = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(3, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.NumberOfDigits, true);
                 }
             }
         }
@@ -252,7 +252,7 @@ namespace Erp.Tablesets
             this._NumberOfDigits = 0;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(3, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.NumberOfDigits, false);
             }
         }
         
@@ -269,7 +269,7 @@ namespace Erp.Tablesets
                 this._SNMask = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(4, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNMask, true);
                 }
             }
         }
@@ -279,7 +279,7 @@ namespace Erp.Tablesets
             this._SNMask = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(4, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNMask, false);
             }
         }
         
@@ -296,7 +296,7 @@ namespace Erp.Tablesets
                 this._SNBaseDataType = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(5, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNBaseDataType, true);
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace Erp.Tablesets
             this._SNBaseDataType = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(5, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNBaseDataType, false);
             }
         }
         
@@ -323,7 +323,7 @@ namespace Erp.Tablesets
                 this._SNFormat = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(6, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNFormat, true);
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace Erp.Tablesets
             this._SNFormat = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(6, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNFormat, false);
             }
         }
         
@@ -350,7 +350,7 @@ namespace Erp.Tablesets
                 this._LeadingZeroes = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(7, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.LeadingZeroes, true);
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace Erp.Tablesets
             this._LeadingZeroes = false;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(7, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.LeadingZeroes, false);
             }
         }
         
@@ -377,7 +377,7 @@ namespace Erp.Tablesets
                 this._SNPrefix = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(8, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNPrefix, true);
                 }
             }
         }
@@ -387,7 +387,7 @@ namespace Erp.Tablesets
             this._SNPrefix = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(8, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNPrefix, false);
             }
         }
         
@@ -404,7 +404,7 @@ namespace Erp.Tablesets
                 this._SNMaskSuffix = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(9, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNMaskSuffix, true);
                 }
             }
         }
@@ -414,7 +414,7 @@ namespace Erp.Tablesets
             this._SNMaskSuffix = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(9, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNMaskSuffix, false);
             }
         }
         
@@ -431,7 +431,7 @@ namespace Erp.Tablesets
                 this._SNMaskPrefix = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(10, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNMaskPrefix, true);
                 }
             }
         }
@@ -441,7 +441,7 @@ namespace Erp.Tablesets
             this._SNMaskPrefix = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(10, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNMaskPrefix, false);
             }
         }
         
@@ -458,7 +458,7 @@ namespace Erp.Tablesets
                 this._SNLastUsedSeq = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(11, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNLastUsedSeq, true);
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace Erp.Tablesets
             this._SNLastUsedSeq = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(11, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SNLastUsedSeq, false);
             }
         }
         
@@ -485,7 +485,7 @@ namespace Erp.Tablesets
                 this._HasSerialNumbers = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(12, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.HasSerialNumbers, true);
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace Erp.Tablesets
             this._HasSerialNumbers = false;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(12, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.HasSerialNumbers, false);
             }
         }
         
@@ -512,7 +512,7 @@ namespace Erp.Tablesets
                 this._SysRowID = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(13, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -522,7 +522,7 @@ namespace Erp.Tablesets
             this._SysRowID = System.Guid.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(13, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SysRowID, false);
             }
         }
         
@@ -539,7 +539,7 @@ namespace Erp.Tablesets
                 this._BitFlag = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(14, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.BitFlag, true);
                 }
             }
         }
@@ -549,7 +549,7 @@ namespace Erp.Tablesets
             this._BitFlag = 0;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(14, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.BitFlag, false);
             }
         }
         
@@ -567,7 +567,7 @@ namespace Erp.Tablesets
                 this._PartPricePerCode = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(15, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartPricePerCode, true);
                 }
             }
         }
@@ -577,7 +577,7 @@ namespace Erp.Tablesets
             this._PartPricePerCode = "E";
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(15, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartPricePerCode, false);
             }
         }
         
@@ -595,7 +595,7 @@ namespace Erp.Tablesets
                 this._PartTrackLots = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(16, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartTrackLots, true);
                 }
             }
         }
@@ -605,7 +605,7 @@ namespace Erp.Tablesets
             this._PartTrackLots = false;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(16, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartTrackLots, false);
             }
         }
         
@@ -623,7 +623,7 @@ namespace Erp.Tablesets
                 this._PartTrackSerialNum = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(17, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartTrackSerialNum, true);
                 }
             }
         }
@@ -633,7 +633,7 @@ namespace Erp.Tablesets
             this._PartTrackSerialNum = false;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(17, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartTrackSerialNum, false);
             }
         }
         
@@ -651,7 +651,7 @@ namespace Erp.Tablesets
                 this._PartTrackDimension = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(18, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartTrackDimension, true);
                 }
             }
         }
@@ -661,7 +661,7 @@ namespace Erp.Tablesets
             this._PartTrackDimension = false;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(18, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartTrackDimension, false);
             }
         }
         
@@ -679,7 +679,7 @@ namespace Erp.Tablesets
                 this._PartSalesUM = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(19, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartSalesUM, true);
                 }
             }
         }
@@ -689,7 +689,7 @@ namespace Erp.Tablesets
             this._PartSalesUM = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(19, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartSalesUM, false);
             }
         }
         
@@ -707,7 +707,7 @@ namespace Erp.Tablesets
                 this._PartIUM = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(20, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartIUM, true);
                 }
             }
         }
@@ -717,7 +717,7 @@ namespace Erp.Tablesets
             this._PartIUM = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(20, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartIUM, false);
             }
         }
         
@@ -736,7 +736,7 @@ namespace Erp.Tablesets
 				this._PartSellingFactor = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(21, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartSellingFactor, true);
                 }
             }
         }
@@ -746,7 +746,7 @@ namespace Erp.Tablesets
             this._PartSellingFactor = 1;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(21, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartSellingFactor, false);
             }
         }
         
@@ -764,7 +764,7 @@ namespace Erp.Tablesets
                 this._PartPartDescription = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(22, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartPartDescription, true);
                 }
             }
         }
@@ -774,7 +774,7 @@ namespace Erp.Tablesets
             this._PartPartDescription = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(22, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.PartPartDescription, false);
             }
         }
         
@@ -792,7 +792,7 @@ namespace Erp.Tablesets
                 this._SerialMaskMaskType = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(23, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskMaskType, true);
                 }
             }
         }
@@ -802,7 +802,7 @@ namespace Erp.Tablesets
             this._SerialMaskMaskType = 0;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(23, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskMaskType, false);
             }
         }
         
@@ -820,7 +820,7 @@ namespace Erp.Tablesets
                 this._SerialMaskMask = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(24, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskMask, true);
                 }
             }
         }
@@ -830,7 +830,7 @@ namespace Erp.Tablesets
             this._SerialMaskMask = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(24, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskMask, false);
             }
         }
         
@@ -848,7 +848,7 @@ namespace Erp.Tablesets
                 this._SerialMaskExample = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(25, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskExample, true);
                 }
             }
         }
@@ -858,7 +858,7 @@ namespace Erp.Tablesets
             this._SerialMaskExample = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(25, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskExample, false);
             }
         }
         
@@ -876,7 +876,7 @@ namespace Erp.Tablesets
                 this._SerialMaskDescription = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(26, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskDescription, true);
                 }
             }
         }
@@ -886,7 +886,7 @@ namespace Erp.Tablesets
             this._SerialMaskDescription = string.Empty;
             if (this._trackChanges)
             {
-                this.SetSpecifiedProperty(26, false);
+                this.SetSpecifiedProperty((int)SNFormatRowColumnName.SerialMaskDescription, false);
             }
         }
         
@@ -903,7 +903,7 @@ namespace Erp.Tablesets
                 this._RowMod = value;
                 if (this._trackChanges)
                 {
-                    this.SetSpecifiedProperty(27, true);
+                    this.SetSpecifiedProperty((int)SNFormatRowColumnName.RowMod, true);
                 }
             }
         }

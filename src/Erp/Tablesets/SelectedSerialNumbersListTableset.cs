@@ -222,7 +222,7 @@ namespace Erp.Tablesets
                 this._Company = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(0, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Company, true);
                 }
             }
         }
@@ -232,7 +232,7 @@ namespace Erp.Tablesets
             this._Company = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(0, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Company, false);
             }
         }
         
@@ -252,7 +252,7 @@ namespace Erp.Tablesets
                 this._SerialNumber = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(1, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SerialNumber, true);
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace Erp.Tablesets
             this._SerialNumber = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(1, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SerialNumber, false);
             }
         }
         
@@ -282,7 +282,7 @@ namespace Erp.Tablesets
                 this._Scrapped = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(2, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Scrapped, true);
                 }
             }
         }
@@ -292,7 +292,7 @@ namespace Erp.Tablesets
             this._Scrapped = false;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(2, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Scrapped, false);
             }
         }
         
@@ -312,7 +312,7 @@ namespace Erp.Tablesets
                 this._ScrappedReasonCode = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(3, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.ScrappedReasonCode, true);
                 }
             }
         }
@@ -322,7 +322,7 @@ namespace Erp.Tablesets
             this._ScrappedReasonCode = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(3, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.ScrappedReasonCode, false);
             }
         }
         
@@ -342,7 +342,7 @@ namespace Erp.Tablesets
                 this._Voided = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(4, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Voided, true);
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace Erp.Tablesets
             this._Voided = false;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(4, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Voided, false);
             }
         }
         
@@ -372,7 +372,7 @@ namespace Erp.Tablesets
                 this._Reference = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(5, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Reference, true);
                 }
             }
         }
@@ -382,7 +382,7 @@ namespace Erp.Tablesets
             this._Reference = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(5, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Reference, false);
             }
         }
         
@@ -402,7 +402,7 @@ namespace Erp.Tablesets
                 this._ReasonCodeType = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(6, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.ReasonCodeType, true);
                 }
             }
         }
@@ -412,7 +412,7 @@ namespace Erp.Tablesets
             this._ReasonCodeType = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(6, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.ReasonCodeType, false);
             }
         }
         
@@ -432,7 +432,7 @@ namespace Erp.Tablesets
                 this._ReasonCodeDesc = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(7, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.ReasonCodeDesc, true);
                 }
             }
         }
@@ -442,7 +442,7 @@ namespace Erp.Tablesets
             this._ReasonCodeDesc = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(7, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.ReasonCodeDesc, false);
             }
         }
         
@@ -462,7 +462,7 @@ namespace Erp.Tablesets
                 this._PartNum = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(8, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.PartNum, true);
                 }
             }
         }
@@ -472,7 +472,7 @@ namespace Erp.Tablesets
             this._PartNum = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(8, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.PartNum, false);
             }
         }
         
@@ -492,7 +492,7 @@ namespace Erp.Tablesets
                 this._SNPrefix = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(9, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SNPrefix, true);
                 }
             }
         }
@@ -502,7 +502,7 @@ namespace Erp.Tablesets
             this._SNPrefix = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(9, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SNPrefix, false);
             }
         }
         
@@ -522,7 +522,7 @@ namespace Erp.Tablesets
                 this._SNBaseNumber = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(10, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SNBaseNumber, true);
                 }
             }
         }
@@ -532,7 +532,7 @@ namespace Erp.Tablesets
             this._SNBaseNumber = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(10, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SNBaseNumber, false);
             }
         }
         
@@ -552,7 +552,7 @@ namespace Erp.Tablesets
                 this._SourceRowID = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(11, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SourceRowID, true);
                 }
             }
         }
@@ -562,7 +562,7 @@ namespace Erp.Tablesets
             this._SourceRowID = System.Guid.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(11, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SourceRowID, false);
             }
         }
         
@@ -582,7 +582,7 @@ namespace Erp.Tablesets
                 this._TransType = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(12, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.TransType, true);
                 }
             }
         }
@@ -592,7 +592,7 @@ namespace Erp.Tablesets
             this._TransType = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(12, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.TransType, false);
             }
         }
         
@@ -612,7 +612,7 @@ namespace Erp.Tablesets
                 this._PassedInspection = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(13, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.PassedInspection, true);
                 }
             }
         }
@@ -622,7 +622,7 @@ namespace Erp.Tablesets
             this._PassedInspection = false;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(13, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.PassedInspection, false);
             }
         }
         
@@ -642,7 +642,7 @@ namespace Erp.Tablesets
                 this._Deselected = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(14, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Deselected, true);
                 }
             }
         }
@@ -652,7 +652,7 @@ namespace Erp.Tablesets
             this._Deselected = false;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(14, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.Deselected, false);
             }
         }
         
@@ -672,7 +672,7 @@ namespace Erp.Tablesets
                 this._KitWhseList = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(15, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.KitWhseList, true);
                 }
             }
         }
@@ -682,7 +682,7 @@ namespace Erp.Tablesets
             this._KitWhseList = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(15, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.KitWhseList, false);
             }
         }
         
@@ -702,7 +702,7 @@ namespace Erp.Tablesets
                 this._RawSerialNum = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(16, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.RawSerialNum, true);
                 }
             }
         }
@@ -712,7 +712,7 @@ namespace Erp.Tablesets
             this._RawSerialNum = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(16, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.RawSerialNum, false);
             }
         }
         
@@ -732,7 +732,7 @@ namespace Erp.Tablesets
                 this._KBLbrAction = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(17, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.KBLbrAction, true);
                 }
             }
         }
@@ -742,7 +742,7 @@ namespace Erp.Tablesets
             this._KBLbrAction = 0;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(17, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.KBLbrAction, false);
             }
         }
         
@@ -762,7 +762,7 @@ namespace Erp.Tablesets
                 this._KBLbrActionDesc = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(18, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.KBLbrActionDesc, true);
                 }
             }
         }
@@ -772,7 +772,7 @@ namespace Erp.Tablesets
             this._KBLbrActionDesc = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(18, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.KBLbrActionDesc, false);
             }
         }
         
@@ -792,7 +792,7 @@ namespace Erp.Tablesets
                 this._PreventDeselect = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(19, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.PreventDeselect, true);
                 }
             }
         }
@@ -802,7 +802,7 @@ namespace Erp.Tablesets
             this._PreventDeselect = false;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(19, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.PreventDeselect, false);
             }
         }
         
@@ -822,7 +822,7 @@ namespace Erp.Tablesets
                 this._XRefPartNum = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(20, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.XRefPartNum, true);
                 }
             }
         }
@@ -832,7 +832,7 @@ namespace Erp.Tablesets
             this._XRefPartNum = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(20, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.XRefPartNum, false);
             }
         }
         
@@ -852,7 +852,7 @@ namespace Erp.Tablesets
                 this._XRefPartType = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(21, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.XRefPartType, true);
                 }
             }
         }
@@ -862,7 +862,7 @@ namespace Erp.Tablesets
             this._XRefPartType = string.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(21, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.XRefPartType, false);
             }
         }
         
@@ -882,7 +882,7 @@ namespace Erp.Tablesets
                 this._SysRowID = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(22, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -892,7 +892,7 @@ namespace Erp.Tablesets
             this._SysRowID = System.Guid.Empty;
             if ((this._trackChanges == true))
             {
-                this.SetSpecifiedProperty(22, false);
+                this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.SysRowID, false);
             }
         }
         
@@ -912,7 +912,7 @@ namespace Erp.Tablesets
                 this._RowMod = value;
                 if ((this._trackChanges == true))
                 {
-                    this.SetSpecifiedProperty(23, true);
+                    this.SetSpecifiedProperty((int)SelectedSerialNumbersListRowColumnName.RowMod, true);
                 }
             }
         }

@@ -63,7 +63,7 @@ namespace Erp.Tablesets {
             set {
                 this._Company = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(0, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.Company, true);
                 }
             }
         }
@@ -71,7 +71,7 @@ namespace Erp.Tablesets {
         public void SetCompanyUnspecified() {
             this._Company = string.Empty;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(0, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.Company, false);
             }
         }
 
@@ -84,7 +84,7 @@ namespace Erp.Tablesets {
             set {
                 this._JobNumber = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(1, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.JobNumber, true);
                 }
             }
         }
@@ -92,7 +92,7 @@ namespace Erp.Tablesets {
         public void SetJobNumberUnspecified() {
             this._JobNumber = string.Empty;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(1, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.JobNumber, false);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Erp.Tablesets {
             set {
                 this._AssemblySeq = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(2, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.AssemblySeq, true);
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace Erp.Tablesets {
         public void SetAssemblySeqUnspecified() {
             this._AssemblySeq = 0;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(2, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.AssemblySeq, false);
             }
         }
 
@@ -126,7 +126,7 @@ namespace Erp.Tablesets {
             set {
                 this._PartDescription = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(3, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.PartDescription, true);
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace Erp.Tablesets {
         public void SetPartDescriptionUnspecified() {
             this._PartDescription = string.Empty;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(3, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.PartDescription, false);
             }
         }
 
@@ -148,7 +148,7 @@ namespace Erp.Tablesets {
                 value = System.Math.Round(value, 8, System.MidpointRounding.AwayFromZero);
                 this._SerialNoQty = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(4, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.SerialNoQty, true);
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace Erp.Tablesets {
         public void SetSerialNoQtyUnspecified() {
             this._SerialNoQty = decimal.Zero;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(4, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.SerialNoQty, false);
             }
         }
 
@@ -169,7 +169,7 @@ namespace Erp.Tablesets {
             set {
                 this._PartNum = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(5, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.PartNum, true);
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace Erp.Tablesets {
         public void SetPartNumUnspecified() {
             this._PartNum = string.Empty;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(5, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.PartNum, false);
             }
         }
 
@@ -191,7 +191,7 @@ namespace Erp.Tablesets {
                 value = System.Math.Round(value, 8, System.MidpointRounding.AwayFromZero);
                 this._JobQty = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(6, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.JobQty, true);
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace Erp.Tablesets {
         public void SetJobQtyUnspecified() {
             this._JobQty = decimal.Zero;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(6, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.JobQty, false);
             }
         }
         
@@ -212,7 +212,7 @@ namespace Erp.Tablesets {
             set {
                 this._SysRowID = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(7, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace Erp.Tablesets {
         public void SetSysRowIDUnspecified() {
             this._SysRowID = System.Guid.Empty;
             if ((this._trackChanges == true)) {
-                this.SetSpecifiedProperty(7, false);
+                this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.SysRowID, false);
             }
         }
 
@@ -233,7 +233,7 @@ namespace Erp.Tablesets {
             set {
                 this._RowMod = value;
                 if ((this._trackChanges == true)) {
-                    this.SetSpecifiedProperty(8, true);
+                    this.SetSpecifiedProperty((int)SerialNoAssignRowColumnName.RowMod, true);
                 }
             }
         }

@@ -87,14 +87,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._partNum = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(0, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.partNum, true);}
 			}
 		}
 		
 		public void SetpartNumUnspecified()
 		{
 			this._partNum = string.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(0, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.partNum, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for quantity
@@ -110,14 +110,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._quantity = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(1, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.quantity, true);}
 			}
 		}
 		
 		public void SetquantityUnspecified()
 		{
 			this._quantity = 0;
-			if (this._trackChanges){ base.SetSpecifiedProperty(1, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.quantity, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for whereClause
@@ -133,14 +133,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._whereClause = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(2, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.whereClause, true);}
 			}
 		}
 		
 		public void SetwhereClauseUnspecified()
 		{
 			this._whereClause = string.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(2, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.whereClause, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for transType
@@ -156,14 +156,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._transType = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(3, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.transType, true);}
 			}
 		}
 		
 		public void SettransTypeUnspecified()
 		{
 			this._transType = string.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(3, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.transType, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for sourceRowID
@@ -178,14 +178,14 @@ namespace Erp.Tablesets
 			}
 			set
 			{
-				this._sourceRowID = value; if (this._trackChanges){ base.SetSpecifiedProperty(4, true);}
+				this._sourceRowID = value; if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.sourceRowID, true);}
 			}
 		}
 		
 		public void SetsourceRowIDUnspecified()
 		{
 			this._sourceRowID = System.Guid.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(4, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.sourceRowID, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for enableCreate
@@ -201,14 +201,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._enableCreate = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(5, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.enableCreate, true);}
 			}
 		}
 		
 		public void SetenableCreateUnspecified()
 		{
 			this._enableCreate = false;
-			if (this._trackChanges){ base.SetSpecifiedProperty(5, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.enableCreate, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for enableSelect
@@ -224,14 +224,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._enableSelect = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(6, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.enableSelect, true);}
 			}
 		}
 		
 		public void SetenableSelectUnspecified()
 		{
 			this._enableSelect = false;
-			if (this._trackChanges){ base.SetSpecifiedProperty(6, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.enableSelect, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for enableRetrieve
@@ -247,14 +247,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._enableRetrieve = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(7, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.enableRetrieve, true);}
 			}
 		}
 		
 		public void SetenableRetrieveUnspecified()
 		{
 			this._enableRetrieve = false;
-			if (this._trackChanges){ base.SetSpecifiedProperty(7, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.enableRetrieve, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for allowVoided
@@ -270,14 +270,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._allowVoided = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(8, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.allowVoided, true);}
 			}
 		}
 		
 		public void SetallowVoidedUnspecified()
 		{
 			this._allowVoided = false;
-			if (this._trackChanges){ base.SetSpecifiedProperty(8, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.allowVoided, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for plant
@@ -293,14 +293,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._plant = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(9, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.plant, true);}
 			}
 		}
 		
 		public void SetplantUnspecified()
 		{
 			this._plant = string.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(9, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.plant, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for xrefPartNum
@@ -316,14 +316,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._xrefPartNum = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(10, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.xrefPartNum, true);}
 			}
 		}
 		
 		public void SetxrefPartNumUnspecified()
 		{
 			this._xrefPartNum = string.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(10, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.xrefPartNum, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for xrefPartType
@@ -339,14 +339,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._xrefPartType = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(11, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.xrefPartType, true);}
 			}
 		}
 		
 		public void SetxrefPartTypeUnspecified()
 		{
 			this._xrefPartType = string.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(11, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.xrefPartType, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for xrefCustNum
@@ -362,14 +362,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._xrefCustNum = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(12, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.xrefCustNum, true);}
 			}
 		}
 		
 		public void SetxrefCustNumUnspecified()
 		{
 			this._xrefCustNum = 0;
-			if (this._trackChanges){ base.SetSpecifiedProperty(12, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.xrefCustNum, false);}
 		}
 		/// <summary>
 		/// Descriptive summary for poLinkValues
@@ -385,14 +385,14 @@ namespace Erp.Tablesets
 			set
 			{
 				this._poLinkValues = value;
-				if (this._trackChanges){ base.SetSpecifiedProperty(13, true);}
+				if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.poLinkValues, true);}
 			}
 		}
 		
 		public void SetpoLinkValuesUnspecified()
 		{
 			this._poLinkValues = string.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(13, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.poLinkValues, false);}
 		}
 		/// <summary>
 		/// The system mangement revision identifier column.
@@ -407,14 +407,14 @@ namespace Erp.Tablesets
 			}
 			set
 			{
-				this._SysRowID = value; if (this._trackChanges){ base.SetSpecifiedProperty(14, true);}
+				this._SysRowID = value; if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.SysRowID, true);}
 			}
 		}
 		
 		public void SetSysRowIDUnspecified()
 		{
 			this._SysRowID = System.Guid.Empty;
-			if (this._trackChanges){ base.SetSpecifiedProperty(14, false);}
+			if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.SysRowID, false);}
 		}
 		/// <summary>
 		/// The system mangement field that has been modified for this row.
@@ -429,7 +429,7 @@ namespace Erp.Tablesets
 			}
 			set
 			{
-				this._RowMod = value; if (this._trackChanges){ base.SetSpecifiedProperty(15, true);}
+				this._RowMod = value; if (this._trackChanges){ base.SetSpecifiedProperty((int)SelectSerialNumbersParamsRowColumnName.RowMod, true);}
 			}
 		}
 		/// <summary>
