@@ -47,7 +47,7 @@ namespace Erp.Tablesets
         }
 
 		/// <summary>
-		/// Called after the object is deserialized
+		/// Called before the object is deserialized
 		/// </summary>
 		[OnDeserializing]
 		public void OnDeserializing(StreamingContext context)
@@ -56,7 +56,7 @@ namespace Erp.Tablesets
 			this.InitializeRow();
 		}
 		/// <summary>
-		/// Called when after the object is deserialized
+		/// Called after the object is deserialized
 		/// </summary>
 		[System.Runtime.Serialization.OnDeserialized()]
 		public void OnDeserialized(StreamingContext context)
